@@ -1,0 +1,15 @@
+using Time_Service_Configurator.Models;
+
+namespace Time_Service_Configurator.Services;
+
+/// <summary>
+/// Reads and writes the time service's high-accuracy registry values.
+/// </summary>
+public interface IRegistryTuningService
+{
+    HighAccuracySettings Read();
+
+    Task<CommandResult> ApplyAsync(HighAccuracySettings settings);
+
+    Task<CommandResult> ResetToDefaultsAsync();
+}
