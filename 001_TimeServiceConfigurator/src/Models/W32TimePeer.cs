@@ -16,7 +16,7 @@ public sealed class W32TimePeer
     /// Prefers the peer interval and falls back to the host interval when the peer one is null.
     /// </summary>
     public string? EffectivePollInterval => PeerPollInterval ?? HostPollInterval;
-    public string? LastSuccessfulSyncTime { get; init; }
-    public string? TimeRemaining { get; init; }
-    public string? TimeSinceLastSync { get; init; }
+    public string? LastSuccessfulSyncTime { get; set; }
+    public string? TimeRemaining { get; set; }
+    public string? TimeSinceLastSync { get; set; }
 }
