@@ -7,7 +7,10 @@ namespace Time_Service_Configurator.Services;
 /// </summary>
 public interface IRegistryTuningService
 {
-    HighAccuracySettings Read();
+    /// <summary>
+    /// Null when the values can't be read.
+    /// </summary>
+    HighAccuracySettings? Read();
 
     Task<CommandResult> ApplyAsync(HighAccuracySettings settings);
 
