@@ -1,20 +1,41 @@
 #!/usr/bin/env bash
 # The Linux command: builds every project that builds on this machine and runs all tests.
 #   bash build/linux.sh
-# It installs what a fresh machine lacks (Debian packages; NuGet packages come with the restore).
+# It installs what a fresh Debian machine lacks (Debian packages; NuGet packages come with the restore).
 set -euo pipefail
 root=$(cd "$(dirname "$0")/.." && pwd)
 cd "$root"
 
 arch=$(uname -m)
 
-# The WinUI app builds on x86-64 only: its XAML compiler and mt.exe run under Wine (build/README.md).
+# gcc builds the W32Time stand-ins, python3 runs the w32tm stand-in; on x86-64, mingw-w64 and widl
+# cross-build the native stub, and Wine runs the XAML compiler and mt.exe.
+packages=(gcc python3 cmake)
+[ "$arch" = x86_64 ] && packages+=(mingw-w64 mingw-w64-tools wine64)
+missing=()
+for p in "${packages[@]}"; do
+  dpkg -s "$p" >/dev/null 2>&1 || missing+=("$p")
+done
+if [ ${#missing[@]} -gt 0 ]; then
+  echo "== Installing ${missing[*]}"
+  apt-get update -qq
+  DEBIAN_FRONTEND=noninteractive apt-get install -y -qq --no-install-recommends "${missing[@]}" >/dev/null
+fi
+
 if [ "$arch" = x86_64 ]; then
+  echo "== Cross-building the native RPC stub (w32tstub.dll) with mingw-w64 and widl"
+  out=$(mktemp -d)
+  cmake -S 001_TimeServiceConfigurator/native/w32tstub -B "$out" \
+    -DCMAKE_TOOLCHAIN_FILE="$root/001_TimeServiceConfigurator/native/w32tstub/mingw-w64.cmake" >/dev/null
+  cmake --build "$out"
+  rm -rf "$out"
+
+  # The WinUI app's XAML compiler and mt.exe run under Wine (build/README.md).
   echo "== Building the WinUI app (001)"
   dotnet build 001_TimeServiceConfigurator/src/Time_Service_Configurator.csproj -c Release -nologo
 else
-  echo "== Skipping the WinUI app (001): its XAML build needs Wine, which runs on x86-64 only ($arch here)"
+  echo "== Skipping the native stub's cross-build and the WinUI app (001): they need mingw-w64 and Wine, which run on x86-64 only ($arch here)"
 fi
 
-echo "== Tests"
+echo "== Tests (with the W32Time and w32tm stand-ins from stubs/w32time)"
 dotnet test tests/Time_Service_Configurator.Tests.csproj -c Release -nologo
