@@ -22,6 +22,10 @@ if [ ${#missing[@]} -gt 0 ]; then
   DEBIAN_FRONTEND=noninteractive apt-get install -y -qq --no-install-recommends "${missing[@]}" >/dev/null
 fi
 
+# The stand-in libraries have no XAML, so they build on any architecture.
+echo "== Building the DataGrid stand-in"
+dotnet build stubs/CommunityToolkit.WinUI.UI.Controls.DataGrid/CommunityToolkit.WinUI.UI.Controls.DataGrid.csproj -c Release -nologo
+
 if [ "$arch" = x86_64 ]; then
   echo "== Cross-building the native RPC stub (w32tstub.dll) with mingw-w64 and widl"
   out=$(mktemp -d)
