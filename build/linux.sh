@@ -22,9 +22,11 @@ if [ ${#missing[@]} -gt 0 ]; then
   DEBIAN_FRONTEND=noninteractive apt-get install -y -qq --no-install-recommends "${missing[@]}" >/dev/null
 fi
 
-# The stand-in libraries have no XAML, so they build on any architecture.
+# The stand-in libraries and part 002 have no XAML, so they build on any architecture.
 echo "== Building the DataGrid stand-in"
 dotnet build stubs/CommunityToolkit.WinUI.UI.Controls.DataGrid/CommunityToolkit.WinUI.UI.Controls.DataGrid.csproj -c Release -nologo
+echo "== Building the LiveCharts WinUI view layer (002)"
+dotnet build 002_LiveChartsCoreSkiaSharpViewWinUI/src/LiveChartsCore.SkiaSharpView.WinUI.csproj -c Release -nologo
 
 if [ "$arch" = x86_64 ]; then
   echo "== Cross-building the native RPC stub (w32tstub.dll) with mingw-w64 and widl"
@@ -34,7 +36,12 @@ if [ "$arch" = x86_64 ]; then
   cmake --build "$out"
   rm -rf "$out"
 
-  # The WinUI app's XAML compiler and mt.exe run under Wine (build/README.md).
+  # The WinUI app's XAML compiler and mt.exe run under Wine (build/README.md); the compiler's host
+  # is published once.
+  if [ ! -f build/xchost/out/xchost.exe ]; then
+    echo "== Publishing the XAML compiler host (build/xchost)"
+    dotnet publish build/xchost/xchost.csproj -c Release -o build/xchost/out -nologo
+  fi
   echo "== Building the WinUI app (001)"
   dotnet build 001_TimeServiceConfigurator/src/Time_Service_Configurator.csproj -c Release -nologo
 else

@@ -757,8 +757,8 @@ namespace Time_Service_Configurator.Time_Service_Configurator_XamlTypeInfo {
                     result.AddEnumValue("ZoomY", LiveChartsCore.Measure.ZoomAndPanMode.ZoomY);
                     result.AddEnumValue("Y", LiveChartsCore.Measure.ZoomAndPanMode.Y);
                     result.AddEnumValue("Both", LiveChartsCore.Measure.ZoomAndPanMode.Both);
-                    result.AddEnumValue("NoFit", LiveChartsCore.Measure.ZoomAndPanMode.NoFit);
-                    result.AddEnumValue("NoZoomBySection", LiveChartsCore.Measure.ZoomAndPanMode.NoZoomBySection);
+                    // NoFit and NoZoomBySection come with LiveChartsCore releases newer than the
+                    // served 2.0.0-rc5.4, whose ZoomAndPanMode lacks them.
                     result.AddEnumValue("InvertPanningPointerTrigger", LiveChartsCore.Measure.ZoomAndPanMode.InvertPanningPointerTrigger);
                     xamlType = result;
                     break;
