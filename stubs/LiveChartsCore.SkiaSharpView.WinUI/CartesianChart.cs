@@ -4,6 +4,8 @@
 // type info names, with the same types, as dependency properties where the type info marks one.
 // The chart is a renderer and is not rebuilt: this stand-in keeps the values that are set on it and
 // draws nothing.
+extern alias served;
+
 using System;
 using System.Collections.Generic;
 using System.Windows.Input;
@@ -17,6 +19,8 @@ using LiveChartsCore.Painting;
 using LiveChartsCore.Themes;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
+// The served chart element interface, which the app's series, sections and visuals implement.
+using IChartElement = served::LiveChartsCore.Kernel.IChartElement;
 
 namespace LiveChartsGeneratedCode
 {
