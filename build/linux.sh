@@ -44,6 +44,18 @@ if [ "$arch" = x86_64 ]; then
   fi
   echo "== Building the WinUI app (001)"
   dotnet build 001_TimeServiceConfigurator/src/Time_Service_Configurator.csproj -c Release -nologo
+
+  # The checked-in MainWindow.g.cs stands in for the compiler's MainWindow code, which is written but
+  # not compiled: both must connect the same elements (ids 2-6, with their types) and bind the same
+  # properties.
+  echo "== Comparing the compiler's MainWindow code with the checked-in MainWindow.g.cs"
+  bindings() {
+    tr '\n' ' ' < "$1" |
+      grep -oE "case [0-9]+:[^;]{0,120}As<[^>]+>|Set_[A-Za-z_]+\((this\.)?obj[0-9]+|RegisterTwoWayListener_[0-9]+\((this\.)?obj[0-9]+|ViewModel\.[A-Za-z]+ = (this\.)?obj[0-9]+\.[A-Za-z]+" |
+      sed -E 's/case ([0-9]+):.*As<([^>]+)>/\1 \2/; s/this\.//g' | grep -v "^1 " | sort -u
+  }
+  src=001_TimeServiceConfigurator/src
+  diff <(bindings $src/obj/Release/net8.0-windows10.0.19041.0/win-x64/MainWindow.g.cs) <(bindings $src/MainWindow.g.cs)
 else
   echo "== Skipping the native stub's cross-build and the WinUI app (001): they need mingw-w64 and Wine, which run on x86-64 only ($arch here)"
 fi
