@@ -140,11 +140,15 @@ namespace LiveChartsCore
 
         Func<ChartPoint, string>? XamlISeries.DataLabelsFormatter
         {
-            get => DataLabelsFormatter is { } formatter ? point => formatter(ConvertToTypedChartPoint(point)) ?? string.Empty : null;
+            get => Untyped(DataLabelsFormatter);
             set => DataLabelsFormatter = value;
         }
 
         public ChartPoint<TModel, TVisual, TLabel> ConvertToTypedChartPoint(ChartPoint point) => new(point);
+
+        /// <summary>The untyped form of a typed point formatter, as the series interfaces hand it out.</summary>
+        protected Func<ChartPoint, string>? Untyped(Func<ChartPoint<TModel, TVisual, TLabel>, string?>? formatter) =>
+            formatter is null ? null : point => formatter(ConvertToTypedChartPoint(point)) ?? string.Empty;
 
         public IDrawnElement GetMiniatureGeometry(ChartPoint? point) => new TVisual();
 
@@ -201,13 +205,13 @@ namespace LiveChartsCore
 
         Func<ChartPoint, string>? ICartesianSeries.XToolTipLabelFormatter
         {
-            get => XToolTipLabelFormatter is { } formatter ? point => formatter(ConvertToTypedChartPoint(point)) ?? string.Empty : null;
+            get => Untyped(XToolTipLabelFormatter);
             set => XToolTipLabelFormatter = value;
         }
 
         Func<ChartPoint, string>? ICartesianSeries.YToolTipLabelFormatter
         {
-            get => YToolTipLabelFormatter is { } formatter ? point => formatter(ConvertToTypedChartPoint(point)) ?? string.Empty : null;
+            get => Untyped(YToolTipLabelFormatter);
             set => YToolTipLabelFormatter = value;
         }
 
