@@ -104,8 +104,6 @@ namespace Time_Service_Configurator.Time_Service_Configurator_XamlTypeInfo
         private bool _isReturnTypeStub;
         private bool _isLocalType;
         private string _contentPropertyName;
-        private string _itemTypeName;
-        private string _keyTypeName;
         private global::System.Collections.Generic.Dictionary<string, string> _memberNames;
         private global::System.Collections.Generic.Dictionary<string, object> _enumValues;
 
@@ -136,8 +134,9 @@ namespace Time_Service_Configurator.Time_Service_Configurator_XamlTypeInfo
         public override bool IsBindable => _isBindable;
 
         public override global::Microsoft.UI.Xaml.Markup.IXamlMember ContentProperty => _provider.GetMemberByLongName(_contentPropertyName);
-        public override global::Microsoft.UI.Xaml.Markup.IXamlType ItemType => _provider.GetXamlTypeByName(_itemTypeName);
-        public override global::Microsoft.UI.Xaml.Markup.IXamlType KeyType => _provider.GetXamlTypeByName(_keyTypeName);
+        // The type info names no item or key types for its collections and dictionaries.
+        public override global::Microsoft.UI.Xaml.Markup.IXamlType ItemType => null;
+        public override global::Microsoft.UI.Xaml.Markup.IXamlType KeyType => null;
 
         public override global::Microsoft.UI.Xaml.Markup.IXamlMember GetMember(string name)
         {
@@ -196,8 +195,6 @@ namespace Time_Service_Configurator.Time_Service_Configurator_XamlTypeInfo
         public void SetIsBindable() => _isBindable = true;
         public void SetIsReturnTypeStub() => _isReturnTypeStub = true;
         public void SetIsLocalType() => _isLocalType = true;
-        public void SetItemTypeName(string itemTypeName) => _itemTypeName = itemTypeName;
-        public void SetKeyTypeName(string keyTypeName) => _keyTypeName = keyTypeName;
         public void SetBoxedType(global::Microsoft.UI.Xaml.Markup.IXamlType boxedType) => _boxedType = boxedType;
 
         public object BoxType<T>(object instance) where T : struct => (T?)(T)instance;
@@ -221,8 +218,6 @@ namespace Time_Service_Configurator.Time_Service_Configurator_XamlTypeInfo
         private readonly XamlTypeInfoProvider _provider;
         private readonly string _name;
         private readonly string _typeName;
-        private string _targetTypeName;
-        private bool _isAttachable;
         private bool _isDependencyProperty;
         private bool _isReadOnly;
 
@@ -237,14 +232,13 @@ namespace Time_Service_Configurator.Time_Service_Configurator_XamlTypeInfo
         public Setter Setter { get; set; }
 
         public string Name => _name;
-        public bool IsAttachable => _isAttachable;
+        // The type info lists no attached properties.
+        public bool IsAttachable => false;
         public bool IsDependencyProperty => _isDependencyProperty;
         public bool IsReadOnly => _isReadOnly;
         public global::Microsoft.UI.Xaml.Markup.IXamlType Type => _provider.GetXamlTypeByName(_typeName);
-        public global::Microsoft.UI.Xaml.Markup.IXamlType TargetType => _provider.GetXamlTypeByName(_targetTypeName);
+        public global::Microsoft.UI.Xaml.Markup.IXamlType TargetType => null;
 
-        public void SetTargetTypeName(string targetTypeName) => _targetTypeName = targetTypeName;
-        public void SetIsAttachable() => _isAttachable = true;
         public void SetIsDependencyProperty() => _isDependencyProperty = true;
         public void SetIsReadOnly() => _isReadOnly = true;
 
