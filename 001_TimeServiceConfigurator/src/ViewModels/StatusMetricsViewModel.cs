@@ -230,7 +230,11 @@ public sealed partial class StatusMetricsViewModel : ObservableObject
     /// </summary>
     private bool CanRefreshStatus() => !IsBusy && !IsStripChartRunning;
 
-    [RelayCommand]
+    /// <summary>
+    /// Concurrent executions are allowed so the button stays enabled while a run is in progress
+    /// and a second press reaches the Stop branch.
+    /// </summary>
+    [RelayCommand(AllowConcurrentExecutions = true)]
     private async Task ToggleStripChartAsync()
     {
         if (IsStripChartRunning)
