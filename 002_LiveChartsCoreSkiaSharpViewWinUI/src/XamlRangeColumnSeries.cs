@@ -119,10 +119,9 @@ namespace LiveChartsCore.SkiaSharpView.WinUI
 
 		/// <inheritdoc cref="LiveChartsCore.ISeries.Name"/>
 		string ISeries.Name { 
-			// ISeries.Name routes to this class's own Name member. That is separate from
-			// SeriesName, which is the property that writes the wrapped series' Name.
-			get => Name; 
-			set => Name = value; 
+			// ISeries.Name reads and writes the wrapped series' Name, the one SeriesName sets.
+			get => ((ISeries)_baseType).Name; 
+			set => ((ISeries)_baseType).Name = value; 
 		}
 
 		/// <inheritdoc cref="LiveChartsCore.Kernel.IChartElement.ChartElementSource"/>
@@ -1162,6 +1161,9 @@ namespace LiveChartsCore.SkiaSharpView.WinUI
 			break; 
 				// The dependency property is named SeriesName, but it writes the wrapped series'
 				// Name. The case string must stay "SeriesName" to match its registration.
+				case "SeriesProperties":
+			((LiveChartsCore.Series<TModel,TVisual,TLabel>)_baseType).SeriesProperties = (LiveChartsCore.Kernel.SeriesProperties)GetValue(SeriesPropertiesProperty);
+			break; 
 				case "SeriesName":
 			((LiveChartsCore.Series<TModel,TVisual,TLabel>)_baseType).Name = (string)GetValue(SeriesNameProperty);
 			break; 

@@ -646,14 +646,13 @@ public class XamlRangeLineSeries<TModel, TVisual, TLabel>
     RangeLineSeries<TModel, TVisual, TLabel> IXamlWrapper<RangeLineSeries<TModel, TVisual, TLabel>>.WrappedObject => _baseType;
 
     /// <summary>
-    /// This reads and writes the Name of the XamlSeries base class, not the wrapped series. The
-    /// chart-facing name travels through SeriesName and _baseType.Name instead.
+    /// This reads and writes the Name of the wrapped series, the chart-facing name that SeriesName
+    /// sets.
     /// </summary>
     string? ISeries.Name
     {
-        // base here is XamlSeries; the wrapped series is reached only through _baseType.
-        get => base.Name;
-        set => base.Name = value;
+        get => _baseType.Name;
+        set => _baseType.Name = value;
     }
 
     /// <summary>
@@ -1075,9 +1074,12 @@ public class XamlRangeLineSeries<TModel, TVisual, TLabel>
                 _baseType.ClippingMode = (ClipMode)GetValue(ClippingModeProperty);
                 break;
 
+            case "SeriesProperties":
+                _baseType.SeriesProperties = (SeriesProperties)GetValue(SeriesPropertiesProperty);
+                break;
+
             // The dependency property is named SeriesName, but the value lands on the wrapped
-            // series' Name. This is the name the chart reads through the wrapped series, which is
-            // separate from the element Name used by ISeries.Name below.
+            // series' Name. This is the name the chart reads through ISeries.Name.
             case "SeriesName":
                 _baseType.Name = (string?)GetValue(SeriesNameProperty);
                 break;

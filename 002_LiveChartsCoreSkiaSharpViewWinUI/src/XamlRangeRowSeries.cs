@@ -629,13 +629,12 @@ public class XamlRangeRowSeries<TModel, TVisual, TLabel> : XamlSeries,
         set => ((ISeries)_baseType).SeriesId = value;
     }
     /// <summary>
-    /// Unlike its neighbours, this forwards to Name rather than to _baseType.Name, which is exposed
-    /// as SeriesName.
+    /// Like its neighbours, this forwards to _baseType.Name, which is exposed as SeriesName.
     /// </summary>
     string ISeries.Name
     {
-        get => Name;
-        set => Name = value;
+        get => _baseType.Name;
+        set => _baseType.Name = value;
     }
     /// <summary>
     /// Read-only, since the interface member has no setter to forward.
@@ -1230,6 +1229,9 @@ public class XamlRangeRowSeries<TModel, TVisual, TLabel> : XamlSeries,
                 break;
             case "ClippingMode":
                 _baseType.ClippingMode = (Measure.ClipMode)GetValue(ClippingModeProperty);
+                break;
+            case "SeriesProperties":
+                _baseType.SeriesProperties = (SeriesProperties)GetValue(SeriesPropertiesProperty);
                 break;
             case "SeriesName":
                 // SeriesName feeds the wrapped series' Name. A null value is passed through as

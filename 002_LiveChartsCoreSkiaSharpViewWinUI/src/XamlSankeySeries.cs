@@ -751,10 +751,9 @@ public class XamlSankeySeries<TModel, TVisual, TLabel>
     void ISeries.OnDataPointerDown(IChartView chart, IEnumerable<ChartPoint> points, LvcPoint pointer)
         => ((ISeries)_baseType).OnDataPointerDown(chart, points, pointer);
     /// <summary>
-    /// This reads and writes Name on the wrapper's own base class, not on the wrapped series. The
-    /// name of the wrapped series is reached through SeriesName instead.
+    /// Forwarded, so the chart reads the wrapped series' name, the one SeriesName sets.
     /// </summary>
-    string ISeries.Name { get => base.Name; set => base.Name = value; }
+    string ISeries.Name { get => ((ISeries)_baseType).Name; set => ((ISeries)_baseType).Name = value; }
     /// <summary>
     /// Forwarded, so an id assigned through the wrapper is stored on the wrapped series.
     /// </summary>
@@ -915,8 +914,11 @@ public class XamlSankeySeries<TModel, TVisual, TLabel>
             case "ToolTipLabelFormatter":
                 ((CoreSankeySeries<TModel, TVisual, TLabel>)_baseType).ToolTipLabelFormatter = (Func<ChartPoint<TModel, TVisual, TLabel>, string>)GetValue(ToolTipLabelFormatterProperty);
                 break;
-            // Only the wrapped series' Name changes here; the wrapper's own Name, used by
-            // ISeries.Name, is left alone.
+            case "SeriesProperties":
+                ((Series<TModel, TVisual, TLabel>)_baseType).SeriesProperties = (SeriesProperties)GetValue(SeriesPropertiesProperty);
+                break;
+            // Only the wrapped series' Name changes here, which ISeries.Name also reads; the
+            // wrapper's own element Name is left alone.
             case "SeriesName":
                 ((Series<TModel, TVisual, TLabel>)_baseType).Name = (string)GetValue(SeriesNameProperty);
                 break;
