@@ -1159,11 +1159,11 @@ namespace LiveChartsCore.SkiaSharpView.WinUI
 				case "ClippingMode":
 			((LiveChartsCore.CartesianSeries<TModel,TVisual,TLabel>)_baseType).ClippingMode = (LiveChartsCore.Measure.ClipMode)GetValue(ClippingModeProperty);
 			break; 
-				// The dependency property is named SeriesName, but it writes the wrapped series'
-				// Name. The case string must stay "SeriesName" to match its registration.
 				case "SeriesProperties":
 			((LiveChartsCore.Series<TModel,TVisual,TLabel>)_baseType).SeriesProperties = (LiveChartsCore.Kernel.SeriesProperties)GetValue(SeriesPropertiesProperty);
 			break; 
+				// The dependency property is named SeriesName, but it writes the wrapped series'
+				// Name. The case string must stay "SeriesName" to match its registration.
 				case "SeriesName":
 			((LiveChartsCore.Series<TModel,TVisual,TLabel>)_baseType).Name = (string)GetValue(SeriesNameProperty);
 			break; 
