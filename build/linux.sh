@@ -22,17 +22,17 @@ if [ ${#missing[@]} -gt 0 ]; then
   DEBIAN_FRONTEND=noninteractive apt-get install -y -qq --no-install-recommends "${missing[@]}" >/dev/null
 fi
 
-# The stand-in libraries and part 002 have no XAML, so they build on any architecture.
+# The stand-in libraries and the LiveCharts WinUI view layer have no XAML, so they build on any architecture.
 echo "== Building the DataGrid stand-in"
 dotnet build stubs/CommunityToolkit.WinUI.UI.Controls.DataGrid/CommunityToolkit.WinUI.UI.Controls.DataGrid.csproj -c Release -nologo
-echo "== Building the LiveCharts WinUI view layer (002)"
-dotnet build 002_LiveChartsCoreSkiaSharpViewWinUI/src/LiveChartsCore.SkiaSharpView.WinUI.csproj -c Release -nologo
+echo "== Building the LiveCharts WinUI view layer"
+dotnet build src/LiveChartsCore.SkiaSharpView.WinUI/LiveChartsCore.SkiaSharpView.WinUI.csproj -c Release -nologo
 
 if [ "$arch" = x86_64 ]; then
   echo "== Cross-building the native RPC stub (w32tstub.dll) with mingw-w64 and widl"
   out=$(mktemp -d)
-  cmake -S 001_TimeServiceConfigurator/native/w32tstub -B "$out" \
-    -DCMAKE_TOOLCHAIN_FILE="$root/001_TimeServiceConfigurator/native/w32tstub/mingw-w64.cmake" >/dev/null
+  cmake -S src/w32tstub -B "$out" \
+    -DCMAKE_TOOLCHAIN_FILE="$root/src/w32tstub/mingw-w64.cmake" >/dev/null
   cmake --build "$out"
   rm -rf "$out"
 
@@ -42,8 +42,8 @@ if [ "$arch" = x86_64 ]; then
     echo "== Publishing the XAML compiler host (build/xchost)"
     dotnet publish build/xchost/xchost.csproj -c Release -o build/xchost/out -nologo
   fi
-  echo "== Building the WinUI app (001)"
-  dotnet build 001_TimeServiceConfigurator/src/Time_Service_Configurator.csproj -c Release -nologo
+  echo "== Building the WinUI app"
+  dotnet build src/Time_Service_Configurator/Time_Service_Configurator.csproj -c Release -nologo
 
   # The checked-in MainWindow.g.cs stands in for the compiler's MainWindow code, which is written but
   # not compiled: both must connect the same elements (ids 2-6, with their types) and bind the same
@@ -54,10 +54,10 @@ if [ "$arch" = x86_64 ]; then
       grep -oE "case [0-9]+:[^;]{0,120}As<[^>]+>|Set_[A-Za-z_]+\((this\.)?obj[0-9]+|RegisterTwoWayListener_[0-9]+\((this\.)?obj[0-9]+|ViewModel\.[A-Za-z]+ = (this\.)?obj[0-9]+\.[A-Za-z]+" |
       sed -E 's/case ([0-9]+):.*As<([^>]+)>/\1 \2/; s/this\.//g' | grep -v "^1 " | sort -u
   }
-  src=001_TimeServiceConfigurator/src
+  src=src/Time_Service_Configurator
   diff <(bindings $src/obj/Release/net8.0-windows10.0.19041.0/win-x64/MainWindow.g.cs) <(bindings $src/MainWindow.g.cs)
 else
-  echo "== Skipping the native stub's cross-build and the WinUI app (001): they need mingw-w64 and Wine, which run on x86-64 only ($arch here)"
+  echo "== Skipping the native stub's cross-build and the WinUI app: they need mingw-w64 and Wine, which run on x86-64 only ($arch here)"
 fi
 
 echo "== Tests (with the W32Time and w32tm stand-ins from stubs/w32time)"

@@ -1,5 +1,5 @@
 // Stand-in for the LiveChartsCore series that the served 2.0.0-rc5.4 lacks and that the XAML
-// wrappers in 002_LiveChartsCoreSkiaSharpViewWinUI/src wrap: the range column, row and line series
+// wrappers in src/LiveChartsCore.SkiaSharpView.WinUI wrap: the range column, row and line series
 // and the Sankey series with its node, link, layout and label types, plus the rounded colored
 // rectangle its nodes are drawn with. Written from the wrappers' calls, not from LiveCharts' code.
 // They keep what is set on them (see Series.cs); the chart engine that would draw them is not

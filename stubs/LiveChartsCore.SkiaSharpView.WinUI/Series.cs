@@ -1,5 +1,5 @@
 // Stand-in for the series types of the LiveChartsCore release that the XAML wrappers in
-// 002_LiveChartsCoreSkiaSharpViewWinUI/src were written for. The served 2.0.0-rc5.4 has
+// src/LiveChartsCore.SkiaSharpView.WinUI were written for. The served 2.0.0-rc5.4 has
 // ChartElement, Series, CartesianSeries, StrokeAndFillCartesianSeries and BarSeries and their
 // interfaces in an older shape (no ChartElementSource, DataLabelsFormatter on ISeries, untyped tooltip
 // formatters, ShowError, VisualStates, MiniatureStrokeThickness, ShowDataLabels), so those are

@@ -2,7 +2,7 @@
 // helper that bundles event arguments for their commands, and for
 // the Generators attribute and interface that tie each wrapper to the series it wraps (the
 // LiveChartsCore.Generators package is not served here). Written from the four wrappers in
-// 002_LiveChartsCoreSkiaSharpViewWinUI/src.
+// src/LiveChartsCore.SkiaSharpView.WinUI.
 using System;
 using System.Collections;
 using System.Collections.Generic;
