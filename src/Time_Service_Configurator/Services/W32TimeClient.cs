@@ -197,11 +197,11 @@ public sealed class W32TimeClient : IDisposable
             ThrowRpc(Native.RpcBindingFromStringBindingW(stringBinding, out binding), nameof(Native.RpcBindingFromStringBindingW));
 
             IntPtr principal = IntPtr.Zero;
-            uint princStatus = Native.RpcMgmtInqServerPrincNameW(binding, 9u /* RPC_C_AUTHN_GSS_NEGOTIATE */, out principal);
+            uint princStatus = Native.RpcMgmtInqServerPrincNameW(binding, Native.RPC_C_AUTHN_GSS_NEGOTIATE, out principal);
             // Mutual authentication uses the server's principal name when it can be queried; if
             // that query fails, a null principal is passed and authentication still goes ahead.
             // Packet privacy means every call is signed and encrypted.
-            uint bindingStatus = Native.RpcBindingSetAuthInfoW(binding, princStatus == 0 ? principal : IntPtr.Zero, 6u /* RPC_C_AUTHN_LEVEL_PKT_PRIVACY */, 9u /* RPC_C_AUTHN_GSS_NEGOTIATE */, IntPtr.Zero, 0);
+            uint bindingStatus = Native.RpcBindingSetAuthInfoW(binding, princStatus == 0 ? principal : IntPtr.Zero, Native.RPC_C_AUTHN_LEVEL_PKT_PRIVACY, Native.RPC_C_AUTHN_GSS_NEGOTIATE, IntPtr.Zero, Native.RPC_C_AUTHZ_NONE);
             // The principal string belongs to the RPC runtime, so it is freed here, before the
             // status check below can throw.
             if (principal != IntPtr.Zero) Native.RpcStringFreeW(ref principal);

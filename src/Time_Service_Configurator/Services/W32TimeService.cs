@@ -629,18 +629,18 @@ public sealed class W32TimeService : IWindowsTimeService
         }
 
         // The weights run from 8 for bit 0 down to 1 for bit 7, giving a maximum of 36. 0xFF is
-        // returned before this point, so dec here ranges from 1 to 35. For example, 0x0F gives
+        // returned before this point, so weightedSum here ranges from 1 to 35. For example, 0x0F gives
         // 8+7+6+5 = 26, then 26*100/36 = 72 with integer division, which grades as "Good".
-        var dec = 0;
+        var weightedSum = 0;
         for (var x = 0; x < 8; x++)
         {
             if ((reachability & (1 << x)) != 0)
             {
-                dec += 8 - x;
+                weightedSum += 8 - x;
             }
         }
 
-        var reach = dec * 100 / 36;
+        var reach = weightedSum * 100 / 36;
         return reach switch
         {
             >= 85 => "Very good",

@@ -20,7 +20,7 @@ public sealed partial class ServiceViewModel : ObservableObject
     /// <summary>
     /// Every change of Status re-evaluates whether the service commands can run.
     /// </summary>
-    [ObservablePropertyAttribute]
+    [ObservableProperty]
     [NotifyCanExecuteChangedFor(nameof(StartServiceCommand))]
     [NotifyCanExecuteChangedFor(nameof(StopServiceCommand))]
     [NotifyCanExecuteChangedFor(nameof(RestartServiceCommand))]
@@ -184,8 +184,7 @@ public sealed partial class ServiceViewModel : ObservableObject
 
         try
         {
-            var result = await operation();
-            SetResult(result);
+            SetResult(await operation());
             // Status is reloaded after failures too, so the buttons match the service's real
             // state; an exception here is reported as the result.
             await LoadStatusAsync();
@@ -203,8 +202,7 @@ public sealed partial class ServiceViewModel : ObservableObject
 
     private async Task LoadStatusAsync()
     {
-        var status = await _timeService.GetServiceStatusAsync();
-        Status = status;
+        Status = await _timeService.GetServiceStatusAsync();
     }
 
     private void SetResult(CommandResult result)

@@ -23,22 +23,22 @@ public sealed partial class ShellViewModel : ObservableObject
     /// </summary>
     private readonly IElevationService _elevationService;
 
-    // Index of the Configuration tab in the shell's Pivot. Kept in sync with the
-    // <PivotItem> order in MainWindow.xaml.
+    // Index of the Configuration tab in the shell's TabView. Kept in sync with the
+    // <TabViewItem> order in MainWindow.xaml.
     private const int ConfigurationTabIndex = 1;
 
-    // Index of the Service tab in the shell's Pivot — the tab that controls the
+    // Index of the Service tab in the shell's TabView — the tab that controls the
     // Windows Time (W32Time) Windows service.
-    // Kept in sync with the <PivotItem> order in MainWindow.xaml.
+    // Kept in sync with the <TabViewItem> order in MainWindow.xaml.
     private const int ServiceTabIndex = 2;
 
     /// <summary>
     /// Selecting a tab raises IsElevationRelevantTabSelected too, because that flag is computed
-    /// from this index. Both tab constants must match the Pivot order, or the notice shows on the
+    /// from this index. Both tab constants must match the TabView order, or the notice shows on the
     /// wrong tabs.
     /// </summary>
     [ObservableProperty]
-    // Which PivotItem the shell is showing (0 = Status and Metrics, 1 = Configuration, 2 = Service).
+    // Which TabViewItem the shell is showing (0 = Status and Metrics, 1 = Configuration, 2 = Service).
     [NotifyPropertyChangedFor(nameof(IsElevationRelevantTabSelected))]
     private int _selectedTabIndex;
 
@@ -145,8 +145,7 @@ public sealed partial class ShellViewModel : ObservableObject
         // the check finishes. The assignment raises change notifications for
         // ShowConflictingServiceWarning and ConflictingServiceMessage, so both banner properties
         // refresh together.
-        IReadOnlyList<string> conflicting = await ConflictingServiceDetector.GetRunningConflictsAsync();
-        ConflictingServices = conflicting;
+        ConflictingServices = await ConflictingServiceDetector.GetRunningConflictsAsync();
     }
 
     public ServiceViewModel Service { get; }

@@ -167,8 +167,7 @@ public sealed partial class StatusMetricsViewModel : ObservableObject
         IsBusy = true;
         try
         {
-            var statusResult = await _timeService.GetStatusAsync();
-            Status = statusResult;
+            Status = await _timeService.GetStatusAsync();
             ReferenceId = Status?.ReferenceId;
             ReferenceIdHostname = Status?.ReferenceIdHostname;
             
