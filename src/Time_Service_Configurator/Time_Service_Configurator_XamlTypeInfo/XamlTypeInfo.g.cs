@@ -17,17 +17,6 @@ namespace Time_Service_Configurator.Time_Service_Configurator_XamlTypeInfo
     using global::Microsoft.UI.Xaml.Media;
     using global::Microsoft.UI.Xaml.Media.Animation;
     using global::Microsoft.UI.Xaml.Navigation;
-    using global::Time_Service_Configurator;
-    using global::Microsoft.UI.Xaml;
-    using global::Microsoft.UI.Xaml.Automation;
-    using global::Microsoft.UI.Xaml.Controls;
-    using global::Microsoft.UI.Xaml.Controls.Primitives;
-    using global::Microsoft.UI.Xaml.Data;
-    using global::Microsoft.UI.Xaml.Input;
-    using global::Microsoft.UI.Xaml.Interop;
-    using global::Microsoft.UI.Xaml.Media;
-    using global::Microsoft.UI.Xaml.Media.Animation;
-    using global::Microsoft.UI.Xaml.Navigation;
     using global::Microsoft.UI.Xaml.Media.Imaging;
 
     internal partial class XamlTypeInfoProvider
