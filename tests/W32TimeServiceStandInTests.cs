@@ -9,16 +9,16 @@ using Xunit;
 namespace Time_Service_Configurator.Tests;
 
 /// <summary>
-/// The service layer's jobs, joined as App joins them, on the W32Time and w32tm stand-ins
+/// The service layer, joined as App joins it, on the W32Time and w32tm stand-ins
 /// (stubs/w32time), with an SNTP server on 127.0.0.1:123 as the peer. 127.0.0.2 is a peer that
 /// never answers.
 /// </summary>
-public sealed class W32TimeJobTests : IDisposable
+public sealed class W32TimeServiceStandInTests : IDisposable
 {
     private readonly string _state = Directory.CreateTempSubdirectory("w32time-").FullName;
     private readonly W32TimeService _service = new(new ProcessRunner(), new W32TimeRpcService());
 
-    public W32TimeJobTests()
+    public W32TimeServiceStandInTests()
     {
         // w32tm inherits .NET's environment; the stand-in DLL reads the C library's.
         Environment.SetEnvironmentVariable("W32TIME_STANDIN_DIR", _state);
